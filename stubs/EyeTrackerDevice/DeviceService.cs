@@ -136,10 +136,10 @@ sealed class DeviceService : Skyle.SkyleBase
     public override Task<DeviceVersions> GetVersions(Empty request, ServerCallContext context) =>
         Task.FromResult(new DeviceVersions
         {
-            Firmware = "stand-in firmware 1.0",
-            Eyetracker = "stand-in eyetracker 1.0",
-            Calib = "stand-in calib 1.0",
-            Base = "stand-in base 1.0",
+            Firmware = "1.0-stand-in",
+            Eyetracker = "1.0-stand-in",
+            Calib = "1.0-stand-in",
+            Base = "1.0-stand-in",
             Serial = 1,
             SkyleType = 0,
             IsDemo = true,
