@@ -52,8 +52,7 @@ sealed class DeviceService : Skyle.SkyleBase
                 X = (i % columns + 0.5) / columns * width,
                 Y = (i / columns + 0.5) / rows * height,
             };
-            double offset = Math.Sqrt(Math.Pow(point.X / width - 0.5, 2) + Math.Pow(point.Y / height - 0.5, 2));
-            quality.Qualitys.Add(1 - offset);
+            quality.Qualitys.Add(1 - double.Hypot(point.X / width - 0.5, point.Y / height - 0.5));
             await responses.WriteAsync(new CalibMessages { CalibPoint = new CalibPoint { Count = i + 1, CurrentPoint = point } });
         }
         quality.Quality = count > 0 ? quality.Qualitys.Average() : 0;
