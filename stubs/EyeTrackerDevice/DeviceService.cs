@@ -89,14 +89,17 @@ sealed class DeviceService : Skyle.SkyleBase
             Fixation = tick % 4 == 3,
         });
 
+    // A stream runs until the client leaves or the device stops.
     static async Task Stream<T>(IServerStreamWriter<T> writer, ServerCallContext context, Func<int, T> next)
     {
+        var stopping = context.GetHttpContext().RequestServices.GetRequiredService<IHostApplicationLifetime>().ApplicationStopping;
+        using var end = CancellationTokenSource.CreateLinkedTokenSource(context.CancellationToken, stopping);
         try
         {
-            for (int tick = 0; !context.CancellationToken.IsCancellationRequested; tick++)
+            for (int tick = 0; !end.Token.IsCancellationRequested; tick++)
             {
                 await writer.WriteAsync(next(tick));
-                await Task.Delay(StreamInterval, context.CancellationToken);
+                await Task.Delay(StreamInterval, end.Token);
             }
         }
         catch (OperationCanceledException)

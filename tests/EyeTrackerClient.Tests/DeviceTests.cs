@@ -81,6 +81,14 @@ public class DeviceTests : IAsyncLifetime
     {
         var points = await Take(client.Gaze(new Empty()), 3);
         Assert.Equal(3, points.Distinct().Count());
+
+        // A stream that is followed ends when the device stops.
+        using var call = client.Gaze(new Empty());
+        Assert.True(await call.ResponseStream.MoveNext());
+        using var limit = new CancellationTokenSource(TimeSpan.FromSeconds(5));
+        var stop = device.StopAsync(limit.Token);
+        while (await call.ResponseStream.MoveNext(limit.Token)) { }
+        await stop;
     }
 
     [Fact]
